@@ -1992,8 +1992,11 @@ namespace WebScanCapture_Settings
                     myAes.Key = Keys.GetAesKeyByte();
                     myAes.IV = Keys.GetAesVectByte();
 
-                    FileStream fStream = new FileStream(domainXmlPath, FileMode.Open,
-                        FileAccess.Read, FileShare.ReadWrite);
+                    // Disposed even when this first key fails, so the file is not left open for the
+                    // save.
+                    using (FileStream fStream = new FileStream(domainXmlPath, FileMode.Open,
+                        FileAccess.Read, FileShare.ReadWrite))
+                    {
                     ICryptoTransform decryptor = myAes.CreateDecryptor();
 
                     CryptoStream cryptoStream = new CryptoStream(fStream, decryptor, CryptoStreamMode.Read);
@@ -2003,6 +2006,7 @@ namespace WebScanCapture_Settings
 
                     cryptoStream.Close();
                     fStream.Close();
+                    }
                 }
                 
                 catch(Exception)
@@ -2101,8 +2105,11 @@ namespace WebScanCapture_Settings
                     myAes.Key = Keys.GetAesKeyByte();
                     myAes.IV = Keys.GetAesVectByte();
 
-                    FileStream fStream = new FileStream(updateXmlPath, FileMode.Open,
-                        FileAccess.Read, FileShare.ReadWrite);
+                    // Disposed even when this first key fails, so the file is not left open for the
+                    // save.
+                    using (FileStream fStream = new FileStream(updateXmlPath, FileMode.Open,
+                        FileAccess.Read, FileShare.ReadWrite))
+                    {
                     ICryptoTransform decryptor = myAes.CreateDecryptor();
 
                     CryptoStream cryptoStream = new CryptoStream(fStream, decryptor, CryptoStreamMode.Read);
@@ -2110,6 +2117,7 @@ namespace WebScanCapture_Settings
 
                     cryptoStream.Close();
                     fStream.Close();
+                    }
                 }
                 catch(Exception)
                 {
