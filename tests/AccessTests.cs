@@ -13,7 +13,7 @@ namespace WebScanCapture_Settings.Tests
         {
             using (FormHarness h = new FormHarness())
             {
-                FormHarness.Write("panini.xml", PaniniTests.PaniniXml("1", "10", "50", "5", "5", "0", "60", "80", "240"));
+                FormHarness.Write("panini.xml", PaniniTests.ValidFile);
                 FormHarness.Chmod("panini.xml", FileAccessPermissions.UserRead | FileAccessPermissions.GroupRead | FileAccessPermissions.OtherRead);
                 h.Choose(1);
                 Assert.True(h.Get<GroupBox>("paniniSettingsGroupBox").Visible);

@@ -9,6 +9,11 @@ namespace WebScanCapture_Settings.Tests
     {
         private static readonly string[] Elements = { "DfEnable", "DfPower", "DfDelay", "DfConfidence", "HoleFilter", "EndorseDelay", "MaxSymbolsMICR", "MinLength", "MaxLength" };
 
+        private static readonly string[] Values = { "1", "10", "50", "5", "5", "0", "60", "80", "240" };
+
+        /// <summary>A file with a valid value in each of the nine elements.</summary>
+        public static readonly string ValidFile = PaniniXml(Values);
+
         public static string PaniniXml(params string[] values)
         {
             return FormHarness.Xml(Elements.Zip(values, (e, v) => new[] { e, v }).SelectMany(p => p).ToArray());
@@ -24,10 +29,10 @@ namespace WebScanCapture_Settings.Tests
         {
             using (FormHarness h = new FormHarness())
             {
-                FormHarness.Write("panini.xml", PaniniXml("1", "10", "50", "5", "5", "0", "60", "80", "240"));
+                FormHarness.Write("panini.xml", ValidFile);
                 h.Choose(1);
                 Assert.True(h.Get<GroupBox>("paniniSettingsGroupBox").Visible);
-                Assert.Equal(new[] { "1", "10", "50", "5", "5", "0", "60", "80", "240" }, Boxes(h).Select(b => b.Text));
+                Assert.Equal(Values, Boxes(h).Select(b => b.Text));
 
                 Boxes(h)[0].Text = "0";
                 Boxes(h)[8].Text = "200";
@@ -45,8 +50,7 @@ namespace WebScanCapture_Settings.Tests
         {
             using (FormHarness h = new FormHarness())
             {
-                string original = PaniniXml("1", "10", "50", "5", "5", "0", "60", "80", "240");
-                FormHarness.Write("panini.xml", original);
+                FormHarness.Write("panini.xml", ValidFile);
                 h.Choose(1);
 
                 foreach (string bad in new[] { "151", "9", "fifty" })
@@ -54,7 +58,7 @@ namespace WebScanCapture_Settings.Tests
                     Boxes(h)[2].Text = bad;
                     Assert.Empty(h.Click("updatePaniniButton"));
                     Assert.Equal(Strings.validPanini3, h.Error("paniniTextBox3"));
-                    Assert.Equal(original, FormHarness.Read("panini.xml"));
+                    Assert.Equal(ValidFile, FormHarness.Read("panini.xml"));
                 }
 
                 // Only the first failing box gets the error.
@@ -71,7 +75,7 @@ namespace WebScanCapture_Settings.Tests
         {
             using (FormHarness h = new FormHarness())
             {
-                FormHarness.Write("panini.xml", PaniniXml("1", "10", "50", "5", "5", "0", "60", "80", "240"));
+                FormHarness.Write("panini.xml", ValidFile);
                 h.Choose(1);
                 Boxes(h)[1].Text = "99";
                 Assert.Empty(h.Click("cancelPaniniButton"));
