@@ -10,6 +10,7 @@ using System.Security.Principal;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Security;
 using System.Windows.Forms;
 using System.Text;
 using WebScanCaptureLibs;
@@ -839,7 +840,7 @@ namespace WebScanCapture_Settings
                     dccPrintEnableCheckBox.Checked = false;
                 }
                 // Element order is PrintEnable then ConfigDir, as UpdateDccXML writes them.
-                dccConfigDirTextBox.Text = root.ChildNodes[1].InnerXml;
+                dccConfigDirTextBox.Text = root.ChildNodes[1].InnerText;
 
                 if (dccAccess.writeAccess)
                 {
@@ -898,7 +899,7 @@ namespace WebScanCapture_Settings
                 }
 
                 xmlOutput += "\t<PrintEnable>" + dccPrintString + "</PrintEnable>\r\n";
-                xmlOutput += "\t<ConfigDir>" + dccConfigDirTextBox.Text + "</ConfigDir>\r\n";
+                xmlOutput += "\t<ConfigDir>" + SecurityElement.Escape(dccConfigDirTextBox.Text) + "</ConfigDir>\r\n";
 
                 xmlOutput += "</root>";
 
@@ -1213,11 +1214,11 @@ namespace WebScanCapture_Settings
 
                 XmlNode root = doc.FirstChild;
 
-                burroughsTrkBaseWriteTextBox.Text = root.ChildNodes[0].InnerXml;
-                burroughsTrkBaseConfigTextBox.Text = root.ChildNodes[1].InnerXml;
-                burroughsReaderIniTextBox.Text = root.ChildNodes[2].InnerXml;
-                burroughsEndorseIniTextBox.Text = root.ChildNodes[3].InnerXml;
-                burroughsImageIniTextBox.Text = root.ChildNodes[4].InnerXml;
+                burroughsTrkBaseWriteTextBox.Text = root.ChildNodes[0].InnerText;
+                burroughsTrkBaseConfigTextBox.Text = root.ChildNodes[1].InnerText;
+                burroughsReaderIniTextBox.Text = root.ChildNodes[2].InnerText;
+                burroughsEndorseIniTextBox.Text = root.ChildNodes[3].InnerText;
+                burroughsImageIniTextBox.Text = root.ChildNodes[4].InnerText;
                 
 
                 if (burroughsAccess.writeAccess)
@@ -1313,11 +1314,11 @@ namespace WebScanCapture_Settings
             {
                 string xmlOutput = "<root>\r\n";
 
-                xmlOutput += "\t<TrkBaseWrite>" + burroughsTrkBaseWriteTextBox.Text + "</TrkBaseWrite>\r\n";
-                xmlOutput += "\t<TrkBaseConfig>" + burroughsTrkBaseConfigTextBox.Text + "</TrkBaseConfig>\r\n";
-                xmlOutput += "\t<ReaderIniPath>" + burroughsReaderIniTextBox.Text + "</ReaderIniPath>\r\n";
-                xmlOutput += "\t<EndorseIniPath>" + burroughsEndorseIniTextBox.Text + "</EndorseIniPath>\r\n";
-                xmlOutput += "\t<ImageIniPath>" + burroughsImageIniTextBox.Text + "</ImageIniPath>\r\n";
+                xmlOutput += "\t<TrkBaseWrite>" + SecurityElement.Escape(burroughsTrkBaseWriteTextBox.Text) + "</TrkBaseWrite>\r\n";
+                xmlOutput += "\t<TrkBaseConfig>" + SecurityElement.Escape(burroughsTrkBaseConfigTextBox.Text) + "</TrkBaseConfig>\r\n";
+                xmlOutput += "\t<ReaderIniPath>" + SecurityElement.Escape(burroughsReaderIniTextBox.Text) + "</ReaderIniPath>\r\n";
+                xmlOutput += "\t<EndorseIniPath>" + SecurityElement.Escape(burroughsEndorseIniTextBox.Text) + "</EndorseIniPath>\r\n";
+                xmlOutput += "\t<ImageIniPath>" + SecurityElement.Escape(burroughsImageIniTextBox.Text) + "</ImageIniPath>\r\n";
 
                 xmlOutput += "</root>";
 
@@ -1730,13 +1731,13 @@ namespace WebScanCapture_Settings
                     }
                     else
                     {
-                        xmlOutput += "\t<CheckUpdate>Y</CheckUpdate>\r\n\t<UpdateURL>" + updateUrlTextBox.Text.Trim() + "</UpdateURL>\r\n";
+                        xmlOutput += "\t<CheckUpdate>Y</CheckUpdate>\r\n\t<UpdateURL>" + SecurityElement.Escape(updateUrlTextBox.Text.Trim()) + "</UpdateURL>\r\n";
                     }
                     xmlOutput += "</root>";
 
-                    // Encoding.ASCII replaces every character outside 0–127 with '?'. A URL
-                    // containing "é" is therefore saved with "?" in its place.
-                    byte[] bytes = Encoding.ASCII.GetBytes(xmlOutput);
+                    // UTF-8, as the StreamReader in SetUpdater decodes it, so a URL containing "é"
+                    // is saved as typed.
+                    byte[] bytes = Encoding.UTF8.GetBytes(xmlOutput);
                     // FileMode.Create truncates an existing file. If encryption fails partway, the
                     // old contents are already gone.
                     FileStream fStream = new FileStream(updateXmlPath, FileMode.Create,
@@ -1903,12 +1904,12 @@ namespace WebScanCapture_Settings
 
                     for (int i = 0; i < remoteDomainListBox.Items.Count; i++)
                     {
-                        xmlOutput += "\t<domain>" + remoteDomainListBox.Items[i].ToString() + "</domain>\r\n";
+                        xmlOutput += "\t<domain>" + SecurityElement.Escape(remoteDomainListBox.Items[i].ToString()) + "</domain>\r\n";
                     }
                     xmlOutput += "</root>";
                     
                     
-                    byte[] bytes = Encoding.ASCII.GetBytes(xmlOutput);
+                    byte[] bytes = Encoding.UTF8.GetBytes(xmlOutput);
                     // This literal must stay equal to domainXmlPath. SetOriginDomain reads through
                     // the field, while this save writes through the literal.
                     FileStream fStream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\WELSAVO\WebScan\config\domain.xml", FileMode.Create,
@@ -2000,8 +2001,7 @@ namespace WebScanCapture_Settings
                     ICryptoTransform decryptor = myAes.CreateDecryptor();
 
                     CryptoStream cryptoStream = new CryptoStream(fStream, decryptor, CryptoStreamMode.Read);
-                    // StreamReader decodes as UTF-8. The writer produces pure ASCII, which decodes
-                    // unchanged.
+                    // StreamReader decodes as UTF-8, the encoding the writer uses.
                     domains = new StreamReader(cryptoStream).ReadToEnd();
 
                     cryptoStream.Close();
@@ -2037,11 +2037,6 @@ namespace WebScanCapture_Settings
                 // Collects every <domain> element at any depth, so unlike the scanner files this
                 // file does not depend on element order or on FirstChild.
                 XmlNodeList xnodeList = doc.GetElementsByTagName("domain");
-                if (xnodeList.Count == 0)
-                {
-                    return;
-                }
-
                 for (int i = 0; i < xnodeList.Count; i++)
                 {
                     remoteDomainListBox.Items.Add(xnodeList[i].InnerText);

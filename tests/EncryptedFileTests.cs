@@ -95,18 +95,23 @@ namespace WebScanCapture_Settings.Tests
         {
             using (FormHarness h = new FormHarness())
             {
-                WriteDomains(Keys.GetAesKeyByte(), Keys.GetAesVectByte(), "http://a.example");
+                // A file with no origins still opens the panel, so the first one can be added.
+                WriteDomains(Keys.GetAesKeyByte(), Keys.GetAesVectByte());
                 h.Choose(5);
-                h.Get<TextBox>("remoteDomainTextBox").Text = "https://b.example";
-                h.Click("addDomainButton");
+                Assert.True(h.Get<GroupBox>("originDomainSettingsGroupBox").Visible);
+                foreach (string origin in new[] { "http://a.example", "https://b.example/?x=1&y=2" })
+                {
+                    h.Get<TextBox>("remoteDomainTextBox").Text = origin;
+                    h.Click("addDomainButton");
+                }
 
                 // No client is running, so nothing is asked.
                 Assert.Empty(h.Click("originDomainUpdateButton"));
                 Assert.Equal(0, h.Form.settingComboBox.SelectedIndex);
-                Assert.Equal(FormHarness.Xml("domain", "http://a.example", "domain", "https://b.example"), FormHarness.ReadEncrypted("domain.xml"));
+                Assert.Equal(FormHarness.Xml("domain", "http://a.example", "domain", "https://b.example/?x=1&amp;y=2"), FormHarness.ReadEncrypted("domain.xml"));
 
                 h.Choose(5);
-                Assert.Equal(new[] { "http://a.example", "https://b.example" }, Listed(h));
+                Assert.Equal(new[] { "http://a.example", "https://b.example/?x=1&y=2" }, Listed(h));
             }
         }
 
@@ -149,13 +154,13 @@ namespace WebScanCapture_Settings.Tests
                     Assert.Equal(original, FormHarness.ReadEncrypted("update.xml"));
                 }
 
-                url.Text = "  https://u.example/feed  ";
+                url.Text = "  https://u.example/feed?a=1&b=2  ";
                 Assert.Empty(h.Click("upUpdateButton"));
-                Assert.Equal(FormHarness.Xml("CheckUpdate", "Y", "UpdateURL", "https://u.example/feed"), FormHarness.ReadEncrypted("update.xml"));
+                Assert.Equal(FormHarness.Xml("CheckUpdate", "Y", "UpdateURL", "https://u.example/feed?a=1&amp;b=2"), FormHarness.ReadEncrypted("update.xml"));
 
                 h.Choose(6);
                 Assert.True(h.Get<CheckBox>("chkUpdateCheckBox").Checked);
-                Assert.Equal("https://u.example/feed", url.Text);
+                Assert.Equal("https://u.example/feed?a=1&b=2", url.Text);
             }
         }
     }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using WebScanCapture_Settings.Resources;
 using Xunit;
@@ -29,7 +30,7 @@ namespace WebScanCapture_Settings.Tests
         [Fact]
         public void SmartSourceRefusesMissingPathsAndSavesExistingOnesInOrder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + "&<x>");
             Directory.CreateDirectory(dir);
             try
             {
@@ -63,7 +64,8 @@ namespace WebScanCapture_Settings.Tests
 
                     h.Get<TextBox>("burroughsEndorseIniTextBox").Text = ini[1];
                     Assert.Equal(new[] { Strings.updateSmartSource1 }, h.Click("updateBurroughsButton"));
-                    Assert.Equal(FormHarness.Xml("TrkBaseWrite", paths[0], "TrkBaseConfig", paths[1], "ReaderIniPath", paths[2], "EndorseIniPath", paths[3], "ImageIniPath", paths[4]),
+                    string[] xml = paths.Select(p => p.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;")).ToArray();
+                    Assert.Equal(FormHarness.Xml("TrkBaseWrite", xml[0], "TrkBaseConfig", xml[1], "ReaderIniPath", xml[2], "EndorseIniPath", xml[3], "ImageIniPath", xml[4]),
                         FormHarness.Read("burroughs.xml"));
 
                     h.Choose(3);
