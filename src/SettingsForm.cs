@@ -1758,7 +1758,7 @@ namespace WebScanCapture_Settings
                     ICryptoTransform encryptor =
                         myAes.CreateEncryptor();
 
-                    CryptoStream cryptoStream = new CryptoStream((Stream)fStream,
+                    CryptoStream cryptoStream = new CryptoStream(fStream,
                         encryptor, CryptoStreamMode.Write);
                     cryptoStream.Write(bytes, 0, bytes.Length);
 
@@ -1923,7 +1923,7 @@ namespace WebScanCapture_Settings
                     ICryptoTransform encryptor =
                         myAes.CreateEncryptor();
 
-                    CryptoStream cryptoStream = new CryptoStream((Stream)fStream,
+                    CryptoStream cryptoStream = new CryptoStream(fStream,
                         encryptor, CryptoStreamMode.Write);
                     cryptoStream.Write(bytes, 0, bytes.Length);
 
@@ -2261,8 +2261,8 @@ namespace WebScanCapture_Settings
                 // FileSystemRights.Write. Write is a composite, so a rule granting WriteData alone
                 // does not count. Rules naming the user account directly are not compared here.
                 if (myIdentity.Groups.Contains(rule.IdentityReference) &&
-                    ((int)FileSystemRights.Write & (int)rule.FileSystemRights) == (int)FileSystemRights.Write &&
-                    (int)rule.AccessControlType == (int)AccessControlType.Allow)
+                    (FileSystemRights.Write & rule.FileSystemRights) == FileSystemRights.Write &&
+                    rule.AccessControlType == AccessControlType.Allow)
                 {
                     fileAccess.writeAccess = true;
                 }
@@ -2274,8 +2274,8 @@ namespace WebScanCapture_Settings
                 // Read is also a composite (ReadData, ReadAttributes, ReadExtendedAttributes,
                 // ReadPermissions). A rule must hold all four bits to set readAccess.
                 if (myIdentity.Groups.Contains(rule.IdentityReference) &&
-                    ((int)FileSystemRights.Read & (int)rule.FileSystemRights) == (int)FileSystemRights.Read &&
-                    (int)rule.AccessControlType == (int)AccessControlType.Allow)
+                    (FileSystemRights.Read & rule.FileSystemRights) == FileSystemRights.Read &&
+                    rule.AccessControlType == AccessControlType.Allow)
                 {
                     fileAccess.readAccess = true;
                 }
