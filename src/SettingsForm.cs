@@ -26,7 +26,7 @@ namespace WebScanCapture_Settings
 {
     public partial class SettingsForm : Form
     {
-        #region accessibility classes
+        #region file access classes
         /// <summary>
         /// Result of CheckFileAccess: whether the current token's groups are granted full Read and
         /// full Write on a file.
@@ -38,7 +38,7 @@ namespace WebScanCapture_Settings
         }
         #endregion
 
-        #region screen capture dll imports
+        #region notification area dll imports
         /// <summary>
         /// Window lookups and messages used only to clear stale notification icons after the client
         /// process is killed.
@@ -2075,7 +2075,7 @@ namespace WebScanCapture_Settings
 
         #region updater
 
-		#region Add Update Panel Events
+		#region updater methods
         private void SetUpdater()
         {
             AccessStruct updaterAccess = CheckFileAccess(updateXmlPath);
