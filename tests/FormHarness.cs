@@ -125,7 +125,7 @@ namespace WebScanCapture_Settings.Tests
             using (Aes aes = Aes.Create())
             using (ICryptoTransform encryptor = aes.CreateEncryptor(key, iv))
             {
-                byte[] plain = Encoding.ASCII.GetBytes(xml);
+                byte[] plain = Encoding.UTF8.GetBytes(xml);
                 System.IO.File.WriteAllBytes(Path(name), encryptor.TransformFinalBlock(plain, 0, plain.Length));
             }
         }
@@ -136,7 +136,7 @@ namespace WebScanCapture_Settings.Tests
             using (ICryptoTransform decryptor = aes.CreateDecryptor(Keys.GetAesKeyByte(), Keys.GetAesVectByte()))
             {
                 byte[] cipher = System.IO.File.ReadAllBytes(Path(name));
-                return Encoding.ASCII.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
+                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
             }
         }
 
